@@ -1,0 +1,6 @@
+namespace BELDARIO.Exam.Model
+{
+    public class ImportResultBase
+    {
+    }
+}
