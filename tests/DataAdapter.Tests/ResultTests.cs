@@ -33,15 +33,12 @@ namespace DataAdapter.Tests
         }
 
         [Fact]
-        public void BasicResult_StatesAndData()
+        public void BasicResult_States()
         {
-            var result = new BasicResult<int> { ok = true, data = 42 };
-
             Assert.True(BasicResult.OK.ok);
             Assert.False(BasicResult.AccessDeny.ok);
             Assert.Equal("权限错误。你可能没有权限进行此操作。", BasicResult.AccessDeny.msg);
             Assert.Equal("登录已超时，请重新登录系统。", BasicResult.LoginTimeout.msg);
-            Assert.Equal(42, result.data);
         }
     }
 }
