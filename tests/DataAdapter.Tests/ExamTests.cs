@@ -46,6 +46,11 @@ namespace DataAdapter.Tests
             Assert.Equal("2020-01-02", session.date);
             Assert.Equal("08:00:00 ~ 10:00:00", session.time);
             Assert.True(session.over);
+
+            var running = new ExSession(new ExamSession { Id = 7, ExamId = 2, StartTime = new DateTime(2020, 1, 2, 8, 0, 0) });
+
+            Assert.Equal("08:00:00 ~ ", running.time);
+            Assert.False(running.over);
         }
 
         [Fact]

@@ -16,7 +16,7 @@ namespace DataAdapter
             id = session.Id.Value;
             date = session.StartTime.HasValue ? session.StartTime.Value.ToString("yyyy-MM-dd") : "";
             time = session.StartTime.HasValue ? session.StartTime.Value.ToString("HH:mm:ss") + " ~ " +
-                session.EndTime.Value.ToString("HH:mm:ss") : "等待开启考试";
+                session.EndTime?.ToString("HH:mm:ss") : "等待开启考试";
             name = session.ExamName;
             over = session.EndTime.HasValue ? DateTime.Now > (DateTime)session.EndTime : false;
             examId = session.ExamId.Value;
