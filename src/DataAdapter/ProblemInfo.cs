@@ -124,7 +124,7 @@ namespace DataAdapter
             : base(problem)
         {
             this.content = Encoding.Default.GetString(problem.ProContent);
-            this.crdate = problem.CreatedTime.Value.ToString();     
+            this.crdate = (problem.CreatedTime ?? default(DateTime)).ToString();     
             this.answer = problem.Answer;
             if (problem.JudgeStandard != null)
                 this.mark = Encoding.Default.GetString(problem.JudgeStandard);
@@ -150,7 +150,7 @@ namespace DataAdapter
             }
             else
             {
-                problem.ExtendProperties = new List<ProblemExtendProperties>();
+                this.properties = new List<ExtendProperties>();
             }
         }
 

@@ -91,13 +91,15 @@ namespace DataAdapter.Tests
             problem.JudgeStandard = null;
             problem.JudgeStandardCount = null;
             problem.ExtendProperties = null;
+            problem.CreatedTime = null;
 
             var entity = new ProblemEntity(problem);
 
             Assert.Null(entity.mark);
             Assert.Equal(1, entity.judgeStandardCount);
-            Assert.Null(entity.properties);
-            Assert.Empty(problem.ExtendProperties);
+            Assert.Equal(default(DateTime).ToString(), entity.crdate);
+            Assert.Empty(entity.properties);
+            Assert.Null(problem.ExtendProperties);
         }
 
         [Theory]
