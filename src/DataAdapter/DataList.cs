@@ -51,7 +51,7 @@ namespace DataAdapter
 
         public override bool Equals(object obj)
         {
-            if (obj == null)
+            if (!(obj is DataList<T>))
             {
                 return false;
             }
@@ -70,7 +70,7 @@ namespace DataAdapter
 
             public override bool Equals(object obj)
             {
-                if (obj == null)
+                if (!(obj is DataTable))
                 {
                     return false;
                 }
