@@ -31,9 +31,9 @@ namespace DataAdapter
             realname = user.RealName;
             if (user.Gender.HasValue)
             {
-                gender = (int)user.Gender.Value;
+                gender = user.Gender.Value;
             }
-            usertype = (int)user.Type.Value;
+            usertype = user.Type.Value;
             identity = user.IdNumber;
             email = user.Email;
             if (user.BirthDate.HasValue)
@@ -46,7 +46,7 @@ namespace DataAdapter
             }
             if (user.Active_Flag.HasValue)
             {
-                status = (int)user.Active_Flag.Value;
+                status = user.Active_Flag.Value;
             }
             else
             {
